@@ -116,13 +116,13 @@ namespace Chat
         private void Locat()
         {
             // InitializeComponent sets CenterScreen, which would override Location unless the mode
-            // is switched to Manual first. Example: on a 1920x1080 primary screen the window opens
-            // at (1520, 280).
+            // is switched to Manual first. The window meets the screen's right edge; example: on a
+            // 1920x1080 primary screen its top is at 280, on a 768-high one at 0.
             this.StartPosition = FormStartPosition.Manual;
             int i = SystemInformation.PrimaryMonitorSize.Width;
             int j = SystemInformation.PrimaryMonitorSize.Height;
 
-            this.Location = new Point((i-400), (j-800));
+            this.Location = new Point((i-this.Width), Math.Max(0, j-800));
         }
 
         protected override void Dispose(bool disposing)

@@ -84,7 +84,8 @@ namespace Chat.Tests
                 home.Show();
                 Size screen = SystemInformation.PrimaryMonitorSize;
                 Assert.Equal(FormStartPosition.Manual, home.StartPosition);
-                Assert.Equal(new Point(screen.Width - 400, screen.Height - 800), home.Location);
+                Assert.Equal(new Point(screen.Width - home.Width, Math.Max(0, screen.Height - 800)), home.Location);
+                Assert.Equal(screen.Width, home.Right);
             }
         }
 
