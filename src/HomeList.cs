@@ -76,8 +76,7 @@ namespace Chat
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            int num = m.Msg;
-            if (num != 513)
+            if (m.Msg != 513)
             {
                 base.WndProc(ref m);
                 return;
