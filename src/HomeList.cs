@@ -118,10 +118,10 @@ namespace Chat
             // is switched to Manual first. The window meets the screen's right edge; example: on a
             // 1920x1080 primary screen its top is at 280, on a 768-high one at 0.
             this.StartPosition = FormStartPosition.Manual;
-            int i = SystemInformation.PrimaryMonitorSize.Width;
-            int j = SystemInformation.PrimaryMonitorSize.Height;
+            int screenWidth = SystemInformation.PrimaryMonitorSize.Width;
+            int screenHeight = SystemInformation.PrimaryMonitorSize.Height;
 
-            this.Location = new Point((i-this.Width), Math.Max(0, j-800));
+            this.Location = new Point(screenWidth - this.Width, Math.Max(0, screenHeight - 800));
         }
 
         protected override void Dispose(bool disposing)
