@@ -43,14 +43,14 @@ namespace Chat
 
         private void HomeList_Load(object sender, EventArgs e)
         {
-            ListH();
-            Locat();
+            AddFriendGroups();
+            PlaceWindow();
         }
 
         /// <summary>
         /// Appends groups, so each call adds them again.
         /// </summary>
-        public void ListH()
+        public void AddFriendGroups()
         {
             ChatListItem cx = new ChatListItem("我的好友");
             ChatListSubItem i1 = new ChatListSubItem();
@@ -102,17 +102,17 @@ namespace Chat
             // Nothing happens when no contact is selected.
             if (null != chatListBox1.SelectSubItem)
             {
-                dispayHome(chatListBox1.SelectSubItem.DisplayName);
+                DisplayChat(chatListBox1.SelectSubItem.DisplayName);
             }
         }
-        public void dispayHome(string name)
+        public void DisplayChat(string name)
         {
             // Each call opens a new chat window, even for a contact already open.
             FrmChat fx = new FrmChat();
             fx.Text = name;
             fx.Show();
         }
-        private void Locat()
+        private void PlaceWindow()
         {
             // InitializeComponent sets CenterScreen, which would override Location unless the mode
             // is switched to Manual first. The window meets the screen's right edge; example: on a

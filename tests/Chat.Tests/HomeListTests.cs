@@ -27,7 +27,7 @@ namespace Chat.Tests
         }
 
         [Fact]
-        public void LoadFillsFriendsListAndListHAppendsAgain()
+        public void LoadFillsFriendsListAndAddFriendGroupsAppendsAgain()
         {
             using (HomeList home = new HomeList())
             {
@@ -41,7 +41,7 @@ namespace Chat.Tests
                 Assert.Equal(ChatListSubItem.UserStatus.Online, qiuyu.Status);
                 Assert.Equal(ChatListSubItem.UserStatus.Online, grandpa.Status);
 
-                home.ListH();
+                home.AddFriendGroups();
                 Assert.Equal(new[] { "我的好友", "亲人", "我的好友", "亲人" }, list.Items.Select(g => g.Text));
             }
         }
