@@ -52,13 +52,13 @@ namespace Chat
         /// </summary>
         public void AddFriendGroups()
         {
-            ChatListItem cx = new ChatListItem("我的好友");
+            ChatListItem friends = new ChatListItem("我的好友");
             ChatListSubItem i1 = new ChatListSubItem();
             i1.NicName = "千秋孤住";
             i1.DisplayName = "秋雨";
             i1.Status = ChatListSubItem.UserStatus.Online;
-            cx.SubItems.Add(i1);
-            chatListBox1.Items.Add(cx);
+            friends.SubItems.Add(i1);
+            chatListBox1.Items.Add(friends);
 
             ChatListItem group = new ChatListItem("亲人");
             ChatListSubItem i2 = new ChatListSubItem();
@@ -108,9 +108,9 @@ namespace Chat
         public void DisplayChat(string name)
         {
             // Each call opens a new chat window, even for a contact already open.
-            FrmChat fx = new FrmChat();
-            fx.Text = name;
-            fx.Show();
+            FrmChat chat = new FrmChat();
+            chat.Text = name;
+            chat.Show();
         }
         private void PlaceWindow()
         {
